@@ -1,0 +1,11 @@
+namespace BRAVEBEX.Gtk.Widgets
+{
+	/// <summary>
+	/// Values double as column indexes in the completion model, so order matters.
+	/// </summary>
+	internal enum СompletionColumn
+	{
+		Tilte,
+		Item
+	}
+}
