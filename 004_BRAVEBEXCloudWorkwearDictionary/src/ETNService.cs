@@ -552,6 +552,546 @@ namespace BRAVEBEX.Cloud.WorkwearDictionary {
 
 	}
 
+	[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+	public sealed partial class GetNormRequest : pb::IMessage<GetNormRequest>
+			, pb::IBufferMessage
+	{
+		private static readonly pb::MessageParser<GetNormRequest> _parser = new pb::MessageParser<GetNormRequest>(() => new GetNormRequest());
+		private pb::UnknownFieldSet _unknownFields;
+		public static pb::MessageParser<GetNormRequest> Parser { get { return _parser; } }
+
+		public static pbr::MessageDescriptor Descriptor {
+			get { return global::BRAVEBEX.Cloud.WorkwearDictionary.ETNServiceReflection.Descriptor.MessageTypes[2]; }
+		}
+
+		pbr::MessageDescriptor pb::IMessage.Descriptor {
+			get { return Descriptor; }
+		}
+
+		public GetNormRequest() {
+			OnConstruction();
+		}
+
+		partial void OnConstruction();
+
+		public GetNormRequest(GetNormRequest other) : this() {
+			normIds_ = other.normIds_.Clone();
+			includeChildren_ = other.includeChildren_;
+			includeAdditional_ = other.includeAdditional_;
+			_unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+		}
+
+		public GetNormRequest Clone() {
+			return new GetNormRequest(this);
+		}
+
+		/// <summary>Field number for the "norm_ids" field.</summary>
+		public const int NormIdsFieldNumber = 1;
+		private static readonly pb::FieldCodec<int> _repeated_normIds_codec
+				= pb::FieldCodec.ForInt32(10);
+		private readonly pbc::RepeatedField<int> normIds_ = new pbc::RepeatedField<int>();
+		public pbc::RepeatedField<int> NormIds {
+			get { return normIds_; }
+		}
+
+		/// <summary>Field number for the "include_children" field.</summary>
+		public const int IncludeChildrenFieldNumber = 2;
+		private bool includeChildren_;
+		public bool IncludeChildren {
+			get { return includeChildren_; }
+			set {
+				includeChildren_ = value;
+			}
+		}
+
+		/// <summary>Field number for the "include_additional" field.</summary>
+		public const int IncludeAdditionalFieldNumber = 3;
+		private bool includeAdditional_;
+		public bool IncludeAdditional {
+			get { return includeAdditional_; }
+			set {
+				includeAdditional_ = value;
+			}
+		}
+
+		public override bool Equals(object other) {
+			return Equals(other as GetNormRequest);
+		}
+
+		public bool Equals(GetNormRequest other) {
+			if (ReferenceEquals(other, null)) {
+				return false;
+			}
+			if (ReferenceEquals(other, this)) {
+				return true;
+			}
+			if(!normIds_.Equals(other.normIds_)) return false;
+			if (IncludeChildren != other.IncludeChildren) return false;
+			if (IncludeAdditional != other.IncludeAdditional) return false;
+			return Equals(_unknownFields, other._unknownFields);
+		}
+
+		public override int GetHashCode() {
+			int hash = 1;
+			hash ^= normIds_.GetHashCode();
+			if (IncludeChildren != false) hash ^= IncludeChildren.GetHashCode();
+			if (IncludeAdditional != false) hash ^= IncludeAdditional.GetHashCode();
+			if (_unknownFields != null) {
+				hash ^= _unknownFields.GetHashCode();
+			}
+			return hash;
+		}
+
+		public override string ToString() {
+			return pb::JsonFormatter.ToDiagnosticString(this);
+		}
+
+		public void WriteTo(pb::CodedOutputStream output) {
+			output.WriteRawMessage(this);
+		}
+
+		void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+			normIds_.WriteTo(ref output, _repeated_normIds_codec);
+			if (IncludeChildren != false) {
+				output.WriteRawTag(16);
+				output.WriteBool(IncludeChildren);
+			}
+			if (IncludeAdditional != false) {
+				output.WriteRawTag(24);
+				output.WriteBool(IncludeAdditional);
+			}
+			if (_unknownFields != null) {
+				_unknownFields.WriteTo(ref output);
+			}
+		}
+
+		public int CalculateSize() {
+			int size = 0;
+			size += normIds_.CalculateSize(_repeated_normIds_codec);
+			if (IncludeChildren != false) {
+				size += 1 + 1;
+			}
+			if (IncludeAdditional != false) {
+				size += 1 + 1;
+			}
+			if (_unknownFields != null) {
+				size += _unknownFields.CalculateSize();
+			}
+			return size;
+		}
+
+		public void MergeFrom(GetNormRequest other) {
+			if (other == null) {
+				return;
+			}
+			normIds_.Add(other.normIds_);
+			if (other.IncludeChildren != false) {
+				IncludeChildren = other.IncludeChildren;
+			}
+			if (other.IncludeAdditional != false) {
+				IncludeAdditional = other.IncludeAdditional;
+			}
+			_unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+		}
+
+		public void MergeFrom(pb::CodedInputStream input) {
+			input.ReadRawMessage(this);
+		}
+
+		void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0) {
+			if ((tag & 7) == 4) {
+				// Abort on any end group tag.
+				return;
+			}
+			switch(tag) {
+					default:
+						_unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+						break;
+					case 10:
+					case 8: {
+						normIds_.AddEntriesFrom(ref input, _repeated_normIds_codec);
+						break;
+					}
+					case 16: {
+						IncludeChildren = input.ReadBool();
+						break;
+					}
+					case 24: {
+						IncludeAdditional = input.ReadBool();
+						break;
+					}
+				}
+			}
+		}
+
+	}
+
+	[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+	public sealed partial class Norm : pb::IMessage<Norm>
+			, pb::IBufferMessage
+	{
+		private static readonly pb::MessageParser<Norm> _parser = new pb::MessageParser<Norm>(() => new Norm());
+		private pb::UnknownFieldSet _unknownFields;
+		public static pb::MessageParser<Norm> Parser { get { return _parser; } }
+
+		public static pbr::MessageDescriptor Descriptor {
+			get { return global::BRAVEBEX.Cloud.WorkwearDictionary.ETNServiceReflection.Descriptor.MessageTypes[3]; }
+		}
+
+		pbr::MessageDescriptor pb::IMessage.Descriptor {
+			get { return Descriptor; }
+		}
+
+		public Norm() {
+			OnConstruction();
+		}
+
+		partial void OnConstruction();
+
+		public Norm(Norm other) : this() {
+			normId_ = other.normId_;
+			numberNorm_ = other.numberNorm_;
+			normName_ = other.normName_;
+			itemsCount_ = other.itemsCount_;
+			parentId_ = other.parentId_;
+			app_ = other.app_;
+			level_ = other.level_;
+			kind_ = other.kind_;
+			note_ = other.note_;
+			children_ = other.children_.Clone();
+			_unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+		}
+
+		public Norm Clone() {
+			return new Norm(this);
+		}
+
+		/// <summary>Field number for the "norm_id" field.</summary>
+		public const int NormIdFieldNumber = 1;
+		private int normId_;
+		public int NormId {
+			get { return normId_; }
+			set {
+				normId_ = value;
+			}
+		}
+
+		/// <summary>Field number for the "number_norm" field.</summary>
+		public const int NumberNormFieldNumber = 2;
+		private string numberNorm_ = "";
+		public string NumberNorm {
+			get { return numberNorm_; }
+			set {
+				numberNorm_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+			}
+		}
+
+		/// <summary>Field number for the "norm_name" field.</summary>
+		public const int NormNameFieldNumber = 3;
+		private string normName_ = "";
+		public string NormName {
+			get { return normName_; }
+			set {
+				normName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+			}
+		}
+
+		/// <summary>Field number for the "items_count" field.</summary>
+		public const int ItemsCountFieldNumber = 4;
+		private int itemsCount_;
+		public int ItemsCount {
+			get { return itemsCount_; }
+			set {
+				itemsCount_ = value;
+			}
+		}
+
+		/// <summary>Field number for the "parent_id" field.</summary>
+		public const int ParentIdFieldNumber = 5;
+		private int parentId_;
+		public int ParentId {
+			get { return parentId_; }
+			set {
+				parentId_ = value;
+			}
+		}
+
+		/// <summary>Field number for the "app" field.</summary>
+		public const int AppFieldNumber = 6;
+		private global::BRAVEBEX.Cloud.WorkwearDictionary.App app_ = global::BRAVEBEX.Cloud.WorkwearDictionary.App.Unspecified;
+		public global::BRAVEBEX.Cloud.WorkwearDictionary.App App {
+			get { return app_; }
+			set {
+				app_ = value;
+			}
+		}
+
+		/// <summary>Field number for the "level" field.</summary>
+		public const int LevelFieldNumber = 7;
+		private global::BRAVEBEX.Cloud.WorkwearDictionary.NormLevel level_ = global::BRAVEBEX.Cloud.WorkwearDictionary.NormLevel.Section;
+		public global::BRAVEBEX.Cloud.WorkwearDictionary.NormLevel Level {
+			get { return level_; }
+			set {
+				level_ = value;
+			}
+		}
+
+		/// <summary>Field number for the "kind" field.</summary>
+		public const int KindFieldNumber = 8;
+		private global::BRAVEBEX.Cloud.WorkwearDictionary.NormKind kind_ = global::BRAVEBEX.Cloud.WorkwearDictionary.NormKind.Hazard;
+		public global::BRAVEBEX.Cloud.WorkwearDictionary.NormKind Kind {
+			get { return kind_; }
+			set {
+				kind_ = value;
+			}
+		}
+
+		/// <summary>Field number for the "note" field.</summary>
+		public const int NoteFieldNumber = 9;
+		private string note_ = "";
+		public string Note {
+			get { return note_; }
+			set {
+				note_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+			}
+		}
+
+		/// <summary>Field number for the "children" field.</summary>
+		public const int ChildrenFieldNumber = 10;
+		private static readonly pb::FieldCodec<global::BRAVEBEX.Cloud.WorkwearDictionary.Norm> _repeated_children_codec
+				= pb::FieldCodec.ForMessage(82, global::BRAVEBEX.Cloud.WorkwearDictionary.Norm.Parser);
+		private readonly pbc::RepeatedField<global::BRAVEBEX.Cloud.WorkwearDictionary.Norm> children_ = new pbc::RepeatedField<global::BRAVEBEX.Cloud.WorkwearDictionary.Norm>();
+		public pbc::RepeatedField<global::BRAVEBEX.Cloud.WorkwearDictionary.Norm> Children {
+			get { return children_; }
+		}
+
+		public override bool Equals(object other) {
+			return Equals(other as Norm);
+		}
+
+		public bool Equals(Norm other) {
+			if (ReferenceEquals(other, null)) {
+				return false;
+			}
+			if (ReferenceEquals(other, this)) {
+				return true;
+			}
+			if (NormId != other.NormId) return false;
+			if (NumberNorm != other.NumberNorm) return false;
+			if (NormName != other.NormName) return false;
+			if (ItemsCount != other.ItemsCount) return false;
+			if (ParentId != other.ParentId) return false;
+			if (App != other.App) return false;
+			if (Level != other.Level) return false;
+			if (Kind != other.Kind) return false;
+			if (Note != other.Note) return false;
+			if(!children_.Equals(other.children_)) return false;
+			return Equals(_unknownFields, other._unknownFields);
+		}
+
+		public override int GetHashCode() {
+			int hash = 1;
+			if (NormId != 0) hash ^= NormId.GetHashCode();
+			if (NumberNorm.Length != 0) hash ^= NumberNorm.GetHashCode();
+			if (NormName.Length != 0) hash ^= NormName.GetHashCode();
+			if (ItemsCount != 0) hash ^= ItemsCount.GetHashCode();
+			if (ParentId != 0) hash ^= ParentId.GetHashCode();
+			if (App != global::BRAVEBEX.Cloud.WorkwearDictionary.App.Unspecified) hash ^= App.GetHashCode();
+			if (Level != global::BRAVEBEX.Cloud.WorkwearDictionary.NormLevel.Section) hash ^= Level.GetHashCode();
+			if (Kind != global::BRAVEBEX.Cloud.WorkwearDictionary.NormKind.Hazard) hash ^= Kind.GetHashCode();
+			if (Note.Length != 0) hash ^= Note.GetHashCode();
+			hash ^= children_.GetHashCode();
+			if (_unknownFields != null) {
+				hash ^= _unknownFields.GetHashCode();
+			}
+			return hash;
+		}
+
+		public override string ToString() {
+			return pb::JsonFormatter.ToDiagnosticString(this);
+		}
+
+		public void WriteTo(pb::CodedOutputStream output) {
+			output.WriteRawMessage(this);
+		}
+
+		void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+			if (NormId != 0) {
+				output.WriteRawTag(8);
+				output.WriteInt32(NormId);
+			}
+			if (NumberNorm.Length != 0) {
+				output.WriteRawTag(18);
+				output.WriteString(NumberNorm);
+			}
+			if (NormName.Length != 0) {
+				output.WriteRawTag(26);
+				output.WriteString(NormName);
+			}
+			if (ItemsCount != 0) {
+				output.WriteRawTag(32);
+				output.WriteInt32(ItemsCount);
+			}
+			if (ParentId != 0) {
+				output.WriteRawTag(40);
+				output.WriteInt32(ParentId);
+			}
+			if (App != global::BRAVEBEX.Cloud.WorkwearDictionary.App.Unspecified) {
+				output.WriteRawTag(48);
+				output.WriteEnum((int) App);
+			}
+			if (Level != global::BRAVEBEX.Cloud.WorkwearDictionary.NormLevel.Section) {
+				output.WriteRawTag(56);
+				output.WriteEnum((int) Level);
+			}
+			if (Kind != global::BRAVEBEX.Cloud.WorkwearDictionary.NormKind.Hazard) {
+				output.WriteRawTag(64);
+				output.WriteEnum((int) Kind);
+			}
+			if (Note.Length != 0) {
+				output.WriteRawTag(74);
+				output.WriteString(Note);
+			}
+			children_.WriteTo(ref output, _repeated_children_codec);
+			if (_unknownFields != null) {
+				_unknownFields.WriteTo(ref output);
+			}
+		}
+
+		public int CalculateSize() {
+			int size = 0;
+			if (NormId != 0) {
+				size += 1 + pb::CodedOutputStream.ComputeInt32Size(NormId);
+			}
+			if (NumberNorm.Length != 0) {
+				size += 1 + pb::CodedOutputStream.ComputeStringSize(NumberNorm);
+			}
+			if (NormName.Length != 0) {
+				size += 1 + pb::CodedOutputStream.ComputeStringSize(NormName);
+			}
+			if (ItemsCount != 0) {
+				size += 1 + pb::CodedOutputStream.ComputeInt32Size(ItemsCount);
+			}
+			if (ParentId != 0) {
+				size += 1 + pb::CodedOutputStream.ComputeInt32Size(ParentId);
+			}
+			if (App != global::BRAVEBEX.Cloud.WorkwearDictionary.App.Unspecified) {
+				size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) App);
+			}
+			if (Level != global::BRAVEBEX.Cloud.WorkwearDictionary.NormLevel.Section) {
+				size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Level);
+			}
+			if (Kind != global::BRAVEBEX.Cloud.WorkwearDictionary.NormKind.Hazard) {
+				size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Kind);
+			}
+			if (Note.Length != 0) {
+				size += 1 + pb::CodedOutputStream.ComputeStringSize(Note);
+			}
+			size += children_.CalculateSize(_repeated_children_codec);
+			if (_unknownFields != null) {
+				size += _unknownFields.CalculateSize();
+			}
+			return size;
+		}
+
+		public void MergeFrom(Norm other) {
+			if (other == null) {
+				return;
+			}
+			if (other.NormId != 0) {
+				NormId = other.NormId;
+			}
+			if (other.NumberNorm.Length != 0) {
+				NumberNorm = other.NumberNorm;
+			}
+			if (other.NormName.Length != 0) {
+				NormName = other.NormName;
+			}
+			if (other.ItemsCount != 0) {
+				ItemsCount = other.ItemsCount;
+			}
+			if (other.ParentId != 0) {
+				ParentId = other.ParentId;
+			}
+			if (other.App != global::BRAVEBEX.Cloud.WorkwearDictionary.App.Unspecified) {
+				App = other.App;
+			}
+			if (other.Level != global::BRAVEBEX.Cloud.WorkwearDictionary.NormLevel.Section) {
+				Level = other.Level;
+			}
+			if (other.Kind != global::BRAVEBEX.Cloud.WorkwearDictionary.NormKind.Hazard) {
+				Kind = other.Kind;
+			}
+			if (other.Note.Length != 0) {
+				Note = other.Note;
+			}
+			children_.Add(other.children_);
+			_unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+		}
+
+		public void MergeFrom(pb::CodedInputStream input) {
+			input.ReadRawMessage(this);
+		}
+
+		void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0) {
+			if ((tag & 7) == 4) {
+				// Abort on any end group tag.
+				return;
+			}
+			switch(tag) {
+					default:
+						_unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+						break;
+					case 8: {
+						NormId = input.ReadInt32();
+						break;
+					}
+					case 18: {
+						NumberNorm = input.ReadString();
+						break;
+					}
+					case 26: {
+						NormName = input.ReadString();
+						break;
+					}
+					case 32: {
+						ItemsCount = input.ReadInt32();
+						break;
+					}
+					case 40: {
+						ParentId = input.ReadInt32();
+						break;
+					}
+					case 48: {
+						App = (global::BRAVEBEX.Cloud.WorkwearDictionary.App) input.ReadEnum();
+						break;
+					}
+					case 56: {
+						Level = (global::BRAVEBEX.Cloud.WorkwearDictionary.NormLevel) input.ReadEnum();
+						break;
+					}
+					case 64: {
+						Kind = (global::BRAVEBEX.Cloud.WorkwearDictionary.NormKind) input.ReadEnum();
+						break;
+					}
+					case 74: {
+						Note = input.ReadString();
+						break;
+					}
+					case 82: {
+						children_.AddEntriesFrom(ref input, _repeated_children_codec);
+						break;
+					}
+				}
+			}
+		}
+
+	}
+
 	#endregion
 
 }
