@@ -3,9 +3,9 @@ namespace BRAVEBEX.Gtk.Widgets
 	/// <summary>
 	/// Values double as column indexes in the completion model, so order matters.
 	/// </summary>
-	internal enum СompletionColumn
+	internal enum CompletionColumn
 	{
-		Tilte,
+		Title,
 		Item
 	}
 }
