@@ -1,7 +1,5 @@
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
-using BRAVEBEX.Cloud.WorkwearDictionary;
-using System;
 
 namespace BRAVEBEX.Cloud.WorkwearDictionary
 {
@@ -9,7 +7,7 @@ namespace BRAVEBEX.Cloud.WorkwearDictionary
     /// One norm item as a protobuf message with numbered fields 1 to 11. Fields it does not
     /// recognise are carried in _unknownFields.
     /// </summary>
-    public sealed class ItemSIZ : IMessage<ItemSIZ>, IMessage, IEquatable<ItemSIZ>, IDeepCloneable<ItemSIZ>, IBufferMessage
+    public sealed class ItemSIZ : IMessage<ItemSIZ>, IBufferMessage
     {
         private static readonly MessageParser<ItemSIZ> _parser = new MessageParser<ItemSIZ>(() => new ItemSIZ());
 
@@ -195,11 +193,11 @@ namespace BRAVEBEX.Cloud.WorkwearDictionary
             if (Condition.Length != 0) hash ^= Condition.GetHashCode();
             if (Amount != 0) hash ^= Amount.GetHashCode();
             if (PeriodCount != 0) hash ^= PeriodCount.GetHashCode();
-            if (PeriodType != 0) hash ^= PeriodType.GetHashCode();
+            if (PeriodType != PeriodType.Year) hash ^= PeriodType.GetHashCode();
             if (Unit.Length != 0) hash ^= Unit.GetHashCode();
             if (PeriodSpecial.Length != 0) hash ^= PeriodSpecial.GetHashCode();
             if (DermalPpe) hash ^= DermalPpe.GetHashCode();
-            if (DermalType != 0) hash ^= DermalType.GetHashCode();
+            if (DermalType != DermalType.Protective) hash ^= DermalType.GetHashCode();
             if (_unknownFields != null)
                 hash ^= _unknownFields.GetHashCode();
             return hash;
@@ -252,7 +250,7 @@ namespace BRAVEBEX.Cloud.WorkwearDictionary
                 output.WriteRawTag(48);
                 output.WriteInt32(PeriodCount);
             }
-            if (PeriodType != 0)
+            if (PeriodType != PeriodType.Year)
             {
                 output.WriteRawTag(56);
                 output.WriteEnum((int)PeriodType);
@@ -272,7 +270,7 @@ namespace BRAVEBEX.Cloud.WorkwearDictionary
                 output.WriteRawTag(80);
                 output.WriteBool(DermalPpe);
             }
-            if (DermalType != 0)
+            if (DermalType != DermalType.Protective)
             {
                 output.WriteRawTag(88);
                 output.WriteEnum((int)DermalType);
@@ -299,7 +297,7 @@ namespace BRAVEBEX.Cloud.WorkwearDictionary
                 size += 1 + CodedOutputStream.ComputeInt32Size(Amount);
             if (PeriodCount != 0)
                 size += 1 + CodedOutputStream.ComputeInt32Size(PeriodCount);
-            if (PeriodType != 0)
+            if (PeriodType != PeriodType.Year)
                 size += 1 + CodedOutputStream.ComputeEnumSize((int)PeriodType);
             if (Unit.Length != 0)
                 size += 1 + CodedOutputStream.ComputeStringSize(Unit);
@@ -308,7 +306,7 @@ namespace BRAVEBEX.Cloud.WorkwearDictionary
             // One tag byte plus one byte for the bool, which is only written when true.
             if (DermalPpe)
                 size += 1 + 1;
-            if (DermalType != 0)
+            if (DermalType != DermalType.Protective)
                 size += 1 + CodedOutputStream.ComputeEnumSize((int)DermalType);
             if (_unknownFields != null)
                 size += _unknownFields.CalculateSize();
@@ -335,7 +333,7 @@ namespace BRAVEBEX.Cloud.WorkwearDictionary
                 Amount = other.Amount;
             if (other.PeriodCount != 0)
                 PeriodCount = other.PeriodCount;
-            if (other.PeriodType != 0)
+            if (other.PeriodType != PeriodType.Year)
                 PeriodType = other.PeriodType;
             if (other.Unit.Length != 0)
                 Unit = other.Unit;
@@ -343,7 +341,7 @@ namespace BRAVEBEX.Cloud.WorkwearDictionary
                 PeriodSpecial = other.PeriodSpecial;
             if (other.DermalPpe)
                 DermalPpe = other.DermalPpe;
-            if (other.DermalType != 0)
+            if (other.DermalType != DermalType.Protective)
                 DermalType = other.DermalType;
             _unknownFields = UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
